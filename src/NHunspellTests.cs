@@ -1,0 +1,39 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NHunspell;
+using System.Collections.Generic;
+using System;
+namespace Hunspell
+{
+[TestClass]
+public class NHunspellTests
+{
+
+    [TestMethod]
+    public void Spell()
+    {
+        // The affix and dictionary files load by relative path, so both must sit in the test
+        // working directory; using disposes the native spell-checker handle.
+        using (NHunspell.Hunspell hunspell = new NHunspell.Hunspell("en_us.aff", "en_us.dic"))
+        {
+            var r = hunspell.Spell("Recommendation");
+            Assert.IsTrue(r);
+            Assert.IsFalse(hunspell.Spell("Recommenddfation"));
+        }
+    }
+
+
+    [TestMethod]
+    public void Suggest()
+    {
+        using (NHunspell.Hunspell hunspell = new NHunspell.Hunspell("en_us.aff", "en_us.dic"))
+        {
+            // This test asserts nothing; it only prints suggestions, so it passes whatever they
+            // are.
+            List<string> suggestions = hunspell.Suggest("betters");
+
+            foreach (string suggest in suggestions)
+                Console.Write(suggest + "\r\n");
+        }
+    }
+}
+}
