@@ -27,9 +27,8 @@ public class NHunspellTests
     {
         using (NHunspell.Hunspell hunspell = new NHunspell.Hunspell("en_us.aff", "en_us.dic"))
         {
-            // This test asserts nothing; it only prints suggestions, so it passes whatever they
-            // are.
             List<string> suggestions = hunspell.Suggest("betters");
+            CollectionAssert.Contains(suggestions, "better");
 
             foreach (string suggest in suggestions)
                 Console.Write(suggest + "\r\n");
